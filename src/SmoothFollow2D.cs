@@ -87,6 +87,6 @@ public class SmoothFollow2D : MonoBehaviour
     {
         // Snaps to the target each frame. Only x and y follow, and z keeps the camera's own depth.
         // Target must be set here or in the inspector.
-        thisTransform.position = thisTransform.position= new Vector3(target.position.x,target.position.y,thisTransform.position.z);
+        thisTransform.position = new Vector3(target.position.x,target.position.y,thisTransform.position.z);
     }
 }
