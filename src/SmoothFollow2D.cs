@@ -22,7 +22,7 @@ public class SmoothFollow2D : MonoBehaviour
     public virtual void  Start ()
     {
         // -1 is SleepTimeout.NeverSleep, which keeps the screen on.
-        Screen.sleepTimeout = (-1);
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
         // Values 1 to 6 pick a vehicle and hide the other five. Any other value, including 0 when
         // the key is absent, leaves target as set in the inspector and every vehicle active.
         if(PlayerPrefs.GetInt("selected")==1)
